@@ -55,9 +55,8 @@ namespace BLL {
     {
         public DataTable GetCliente()
         {
-            DataTable dataTable = new DataTable();
             AcessoDB objAcesso = new AcessoDB();
-            dataTable = objAcesso.obterCliente("SELECT * from Clientes");
+            DataTable dataTable = objAcesso.obterCliente("SELECT * from Clientes");
             return dataTable;
         }
 
